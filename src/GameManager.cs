@@ -40,7 +40,7 @@ public class GameManager : MonoBehaviour
 
 
 	public void Exit(){
-		
+		Application.Quit ();
 	}
 
    
